@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// An NPC's core component, handed to ISchoolAreaAction.DoAction when the NPC arrives.
+/// </summary>
+public class SchoolNPCCore
+{
+}
