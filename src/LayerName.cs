@@ -94,8 +94,8 @@ public static class LayerName  {
     public const int CharaOnlyMask		= 536870912;
     public const int NpcNohitMask		= 1073741824;
     /// <summary>
-    /// Layer 31 sets the sign bit of a 32-bit int, so this mask is negative and must stay int.min
+    /// Layer 31 sets the sign bit of a 32-bit int, so this mask is negative and must stay int.MinValue
     /// rather than a positive literal.
     /// </summary>
-    public const int RagdollOnlyMask	= -2147483648;
+    public const int RagdollOnlyMask	= int.MinValue;
 }
