@@ -28,8 +28,7 @@ public static class LayerName  {
 	/// <summary>動きを止めます</summary>
     public const int StopMove		= 12;
     /// <summary>
-    /// Layers 13 to 31 have no own comments. Their names must still match the project settings
-    /// exactly.
+    /// The names of layers 13 to 31 must match the project settings exactly.
     /// </summary>
     public const int Action			= 13;
     public const int HeadTrack		= 14;

@@ -32,8 +32,7 @@ public static class SceneName  {
         public const string CityMap = "CityMap";
         
 		/// <summary>
-		/// These two have no comments. Renaming the scene asset still requires updating the string
-		/// here.
+		/// Renaming the scene asset requires updating the string here.
 		/// </summary>
 		public const string CityRoad = "CityRoad";
 		public const string NewMapScene = "NewMapScene";
